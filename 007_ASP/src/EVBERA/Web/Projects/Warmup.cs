@@ -1,0 +1,9 @@
+namespace EVBERA.Web.Projects
+{
+    /// <summary>
+    /// Warm-up page of the projects module.
+    /// </summary>
+    public class Warmup : EVBERA.Web.Studio.Warmup
+    {
+    }
+}
