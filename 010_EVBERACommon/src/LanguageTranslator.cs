@@ -123,9 +123,6 @@ namespace EVBERA.Common
                     }
                     else
                     {
-                        // This switch maps the same enum members to the columns in a different
-                        // order from the switch above. It is kept as written, so changing it
-                        // alters which column reports show.
                         switch (LanguageTranslator.CrystalReportLanguageCode)
                         {
                             case (int)Enums.LanguageCode.English:
@@ -139,10 +136,10 @@ namespace EVBERA.Common
                                 }
                                 break;
                             case (int)Enums.LanguageCode.ChineseSimplified:
-                                translatedSB.Append(dr["TraditionalText"].ToString());
+                                translatedSB.Append(dr["SimplifiedText"].ToString());
                                 break;
                             case (int)Enums.LanguageCode.ChineseTraditional:
-                                translatedSB.Append(dr["SimplifiedText"].ToString());
+                                translatedSB.Append(dr["TraditionalText"].ToString());
                                 break;
                         }
                     }

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-using SD.LLBLGen.Pro.ORMSupportClasses;
+using EVBERA.Common.Helper;
 
 using System.Runtime.Remoting.Messaging;
 using System.Security.Permissions;

@@ -23,7 +23,7 @@ namespace EVBERA.Common.Helper
         {
             MemoryStream msIn = new MemoryStream(data, offset, size);
             MemoryStream msOut = new MemoryStream();
-            BZip2.Compress(msIn, msOut, size);
+            BZip2.Compress(msIn, msOut, true, size);
             byte[] result = msOut.ToArray();
             msIn.Close();
             msOut.Close();
@@ -34,7 +34,7 @@ namespace EVBERA.Common.Helper
         {
             MemoryStream msIn = new MemoryStream(data, offset, size);
             MemoryStream msOut = new MemoryStream();
-            BZip2.Decompress(msIn, msOut);
+            BZip2.Decompress(msIn, msOut, true);
             byte[] result = msOut.ToArray();
             msIn.Close();
             msOut.Close();
