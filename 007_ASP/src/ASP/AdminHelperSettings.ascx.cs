@@ -1,5 +1,5 @@
 using System.Web.UI;
-using EVBERA.Web.Studio.PublicResources;
+using Resources;
 namespace ASP
 {
     /// <summary>
