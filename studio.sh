@@ -1,12 +1,13 @@
 #!/usr/bin/env bash
 # Builds the web studio (007) and serves it on 127.0.0.1 with fastcgi-mono-server4 behind nginx.
 # Settings: STUDIO_PORT (default 8080) is the port nginx listens on; STUDIO_FASTCGI_PORT (default
-# STUDIO_PORT + 1) is the port between nginx and Mono. Ctrl-C stops both. --no-build skips the build.
+# STUDIO_PORT + 1) is the port between nginx and Mono; STUDIO_SITE (default the site in 007) is the
+# folder served. Ctrl-C stops both. --no-build skips the build.
 set -euo pipefail
 cd "$(dirname "$0")"
 port=${STUDIO_PORT:-8080}
 fcgi=${STUDIO_FASTCGI_PORT:-$((port + 1))}
-site=$PWD/007_ASP/src/web/studio/EVBERA.Web.Studio
+site=${STUDIO_SITE:-$PWD/007_ASP/src/web/studio/EVBERA.Web.Studio}
 [[ ${1:-} == --no-build ]] || dotnet build 007_ASP/EVBERA.Web.Studio.csproj -nologo -v q
 run=$(mktemp -d)
 chmod 755 "$run"

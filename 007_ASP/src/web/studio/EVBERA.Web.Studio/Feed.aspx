@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Masters/basetemplate.master" AutoEventWireup="true" Inherits="EVBERA.Web.Studio.Feed" %>
+<%@ Page Language="C#" MasterPageFile="~/Masters/BaseTemplate.master" AutoEventWireup="true" Inherits="EVBERA.Web.Studio.Feed" %>
 
 <asp:Content ID="SidePanel" ContentPlaceHolderID="SidePanel" runat="server">
     <asp:PlaceHolder ID="navigationHolder" runat="server"></asp:PlaceHolder>

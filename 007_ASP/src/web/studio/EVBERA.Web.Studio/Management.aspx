@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Masters/basetemplate.master" AutoEventWireup="true" EnableViewState="false" Inherits="EVBERA.Web.Studio.Management" %>
+<%@ Page Language="C#" MasterPageFile="~/Masters/BaseTemplate.master" AutoEventWireup="true" EnableViewState="false" Inherits="EVBERA.Web.Studio.Management" %>
 <%@ Import Namespace="System.Linq" %>
 <%@ Import Namespace="EVBERA.Core" %>
 <%@ Import Namespace="EVBERA.Data.Storage" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Masters/basetemplate.master" AutoEventWireup="true" Inherits="EVBERA.Web.Studio.Tariffs" %>
+<%@ Page Language="C#" MasterPageFile="~/Masters/BaseTemplate.master" AutoEventWireup="true" Inherits="EVBERA.Web.Studio.Tariffs" %>
 <%@ MasterType TypeName="EVBERA.Web.Studio.Masters.BaseTemplate" %>
 
 <asp:Content ContentPlaceHolderID="PageContent" runat="server">

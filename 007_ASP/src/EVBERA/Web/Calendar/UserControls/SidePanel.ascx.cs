@@ -1,12 +1,6 @@
-using EVBERA.Api.Impl;
 using EVBERA.Core;
 using EVBERA.Web.Calendar;
-using EVBERA.Web.Calendar.Resources;
-using EVBERA.Web.Calendar.Services;
 using EVBERA.Web.Core;
-using EVBERA.Web.Core.Client;
-using EVBERA.Web.Core.Client.Bundling;
-using EVBERA.Web.Core.Client.HttpHandlers;
 using EVBERA.Web.Studio.Utility;
 using System;
 using System.Web.UI;
