@@ -3,21 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.LinqSupportClasses;
 using EVBERA.WinUI.Forms;
 using EVBERA.BusinessLogic;
 using EVBERA.Common;
-using EVBERA.SysFramework;
 using EVBERA.BusinessLogic.EntityClasses;
 using EVBERA.BusinessLogic.HelperClasses;
-using EVBERA.BusinessLogic.FactoryClasses;
 using EVBERA.WinUI;
-using EVBERA.WinUI.Shared;
 using EVBERA.DBConnect;
-using EVBERA.Accs.TransControls;
-using EVBERA.WinReports.Forms;
-using EVBERA.WinReports.Shared;
-using EVBERA.Common.HelperClasses;
 
 namespace EVBERA.Accs.Lookup.Forms
 {

@@ -6,29 +6,16 @@ using System.Collections.Specialized;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabControl;
 using EVBERA.WinUI.Forms;
-using EVBERA.WinUI.Controls;
 using EVBERA.WinUI;
-using EVBERA.WinUI.Shared;
 using EVBERA.BusinessLogic;
 using EVBERA.BusinessLogic.HelperClasses;
 using EVBERA.BusinessLogic.EntityClasses;
-using EVBERA.BusinessLogic.FactoryClasses;
-using EVBERA.DBConnect.SchemaInfo;
 using EVBERA.DBConnect;
-using EVBERA.SysFramework;
-using EVBERA.WebControls;
-using EVBERA.Controls;
 using EVBERA.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.LinqSupportClasses;
 using EVBERA.WinUI.Forms;
 using EVBERA.WinUI;
-using EVBERA.Accs.TransControls;
-using EVBERA.WinReports.Forms;
-using EVBERA.WinReports.Shared;
 
 namespace EVBERA.Accs.Lookup.Forms
 {

@@ -4,11 +4,7 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using EVBERA.BusinessLogic.HelperClasses;
-using EVBERA.Accs.HelperClasses;
-using EVBERA.Accs.EntityClasses;
-using EVBERA.Accs.TypedListClasses;
 using EVBERA.WinUI.Forms;
-using EVBERA.Common.ExceptionManagement;
 using System.Windows.Forms;
 
 namespace EVBERA.Accs.Lookup.Forms

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using EVBERA.Common.ExceptionManagement;
-using EVBERA.BusinessLogic.Lookup.InterfaceClasses;
-using EVBERA.BusinessLogic.Lookup.Data;
 using EVBERA.WinUI.Forms;
 
 namespace EVBERA.Accs.Lookup.Forms

@@ -1,16 +1,11 @@
 using System.Windows.Forms;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.QuerySpec;
-using SD.LLBLGen.Pro.QuerySpec.SelectExpressions;
 
 using SpecializedProject = EVBERA.WinUI;
 
 using EVBERA.BusinessLogic.EntityClasses;
 using EVBERA.BusinessLogic.HelperClasses;
-using EVBERA.BusinessLogic.FactoryClasses;
-using EVBERA.BusinessLogic.TypedViewClasses;
-using EVBERA.BusinessLogic.InterfaceClasses;
 
 namespace EVBERA.Accs.Lookup.Forms
 {
