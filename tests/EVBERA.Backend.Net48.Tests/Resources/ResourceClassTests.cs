@@ -39,7 +39,7 @@ namespace EVBERA.Backend.Tests.Resources
         [Fact]
         public void StudioResources()
         {
-            AssertEveryKeyHasText(typeof(global::Resources.Resource), typeof(global::Resources.ChatResource), typeof(EVBERA.Web.Studio.PublicResources.ResourceR7));
+            AssertEveryKeyHasText(typeof(global::Resources.Resource), typeof(global::Resources.ChatResource), typeof(global::Resources.UserControlsCommonResource), typeof(EVBERA.Web.Studio.PublicResources.ResourceR7));
             Assert.Equal("Select all", global::Resources.Resource.SelectAll);
             Assert.Equal("Log in with a portal account:", global::Resources.Resource.LoginWithAccount);
             Assert.Equal("SearchResult", global::Resources.Resource.SearchResult);
