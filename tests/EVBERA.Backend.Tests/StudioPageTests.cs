@@ -16,16 +16,17 @@ public class StudioPageTests
     [InlineData("/Products/Projects/Warmup.aspx")]
     public void WarmupPagesRenderAnEmptyForm(string path)
     {
-        var (status, body) = _host.Get(path);
+        // The precompiled pages turn request validation off: markup in the query reaches them.
+        var (status, body) = _host.Get(path + "?x=%3Cb%3E");
         Assert.Equal(HttpStatusCode.OK, status);
         Assert.Contains("<html xmlns=\"http://www.w3.org/1999/xhtml\">", body);
-        Assert.Matches("<form method=\"post\" action=\"Warmup.aspx\" id=\"form1\">(?s).*\r\n        <div>\r\n        </div>\r\n    </form>", body);
+        Assert.Matches("<form method=\"post\" action=\"Warmup.aspx[^\"]*\" id=\"form1\">(?s).*\r\n        <div>\r\n        </div>\r\n    </form>", body);
     }
 
     [Fact]
     public void DeepLinkRendersItsHolderInTheBaseTemplate()
     {
-        var (status, body) = _host.Get("/DeepLink.aspx");
+        var (status, body) = _host.Get("/DeepLink.aspx?to=%3Cb%3E");
         Assert.Equal(HttpStatusCode.OK, status);
         Assert.Contains("<div class=\"studio-page-content\">\n    <div class=\"deeplink-form-page\">\n        \n    </div>\n</div>", body);
         Assert.Contains("id=\"ctl00_mainForm\"", body);
@@ -46,6 +47,7 @@ public class StudioPageTests
         var (status, body) = _host.Get("/Feed.aspx");
         Assert.Equal(HttpStatusCode.OK, status);
         Assert.Matches("<div class=\"studio-page-content\">\\s*<div id=\"feed-view\">\\s*<div id=\"feed-filter\"></div>\\s*<div id=\"empty-screens-box\">", body);
+        Assert.Equal(HttpStatusCode.InternalServerError, _host.Get("/Feed.aspx?x=%3Cb%3E").Status);
     }
 
     [Fact]
