@@ -54,7 +54,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _dataSource = value;
                 if (value is DataTable table) table.Columns.CollectionChanged += OnColumnsChanged;
                 Bind();
-                InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+                InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs());
             }
         }
 
@@ -85,12 +85,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class InitializeLayoutEventArgs : EventArgs
     {
-        public InitializeLayoutEventArgs(UltraGridLayout layout)
-        {
-            Layout = layout;
-        }
-
-        public UltraGridLayout Layout { get; private set; }
     }
 
     public class UltraGridBand

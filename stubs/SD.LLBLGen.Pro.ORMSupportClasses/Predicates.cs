@@ -18,8 +18,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
     public interface IPredicateExpression : IPredicate
     {
         IPredicateExpression Add(IPredicate predicate);
-
-        int Count { get; }
     }
 
     /// <summary>Conditions that all must hold; with none it keeps everything.</summary>
@@ -34,11 +32,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
         public PredicateExpression(IPredicate predicate)
         {
             Add(predicate);
-        }
-
-        public int Count
-        {
-            get { return _predicates.Count; }
         }
 
         public IPredicateExpression Add(IPredicate predicate)

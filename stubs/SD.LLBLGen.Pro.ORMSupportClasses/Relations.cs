@@ -38,7 +38,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
         public EntityRelation(EntityField2 primaryKeyField, EntityField2 foreignKeyField, RelationType relationType)
         {
-            RelationType = relationType;
             AddEntityFieldPair(primaryKeyField, foreignKeyField);
         }
 
@@ -46,8 +45,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
             : this(primaryKeyField, foreignKeyField, relationType)
         {
         }
-
-        public RelationType RelationType { get; private set; }
 
         public IPredicateExpression CustomFilter { get; set; }
 
