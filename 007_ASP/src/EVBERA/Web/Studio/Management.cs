@@ -22,13 +22,16 @@ namespace EVBERA.Web.Studio
             SettingsContainer.Controls.Add(LoadControl("~/UserControls/Management/AdminHelperSettings/AdminHelperSettings.ascx"));
         }
 
+        private List<Category> _categories;
+
+        /// <summary>The categories, found once a request: the menu asks for them for every item.</summary>
         protected List<Category> GetCategoryList()
         {
-            return typeof(global::Resources.Resource).GetProperties()
+            return _categories ?? (_categories = typeof(global::Resources.Resource).GetProperties()
                 .Where(p => p.Name.StartsWith(TitlePrefix))
                 .OrderBy(p => p.Name)
                 .Select(p => new Category(p.Name.Substring(TitlePrefix.Length), (string)p.GetValue(null, null)))
-                .ToList();
+                .ToList());
         }
 
         /// <summary>The modules that the menu links to.</summary>
