@@ -1103,9 +1103,9 @@ namespace EVBERA.Common.Helper
             Regex numericRangeRegex = new Regex(
                 @"\((?<field>.*)\sin\s'(?<value1>.*)'\sto\s'(?<value2>.*)'\)", RegexOptions.IgnoreCase);
             Regex numericBetweenRegex = new Regex(
-                @"\((?<field>.*)\sin\s\[(?<value1>.*)\]\)", RegexOptions.IgnoreCase);
+                @"\((?<field>.*)\sin\s\[(?<value1>.*?)\]\)", RegexOptions.IgnoreCase);
             Regex numericLikeRegex = new Regex(
-                @"\((?<field>.*)\slike\s\[(?<value1>.*)\]\)", RegexOptions.IgnoreCase);
+                @"\((?<field>.*)\slike\s\[(?<value1>.*?)\]\)", RegexOptions.IgnoreCase);
 
             selectionFormula = selectionFormula.Replace("{", string.Empty);
             selectionFormula = selectionFormula.Replace("}", string.Empty);

@@ -78,6 +78,7 @@ namespace EVBERA.Backend.Tests.Common
             Assert.Equal("(Shop.Code in ('S1','S2'))", CrystalReportHelper.ConvertSelectionFormulaToSql("({Shop.Code} in [\"S1\",\"S2\"])"));
             Assert.Equal("(Shop.Name like 'T%_')", CrystalReportHelper.ConvertSelectionFormulaToSql("({Shop.Name} like [\"T*?\"])"));
             Assert.Equal("(Staff.Name = 'O''Neil \"Jr\"')", CrystalReportHelper.ConvertSelectionFormulaToSql("({Staff.Name} = \"O'Neil \"\"Jr\"\"\")"));
+            Assert.Equal("(Stock.SizeId in (3,5)) And (Item.Name like 'NAVY%')", CrystalReportHelper.ConvertSelectionFormulaToSql("({Stock.SizeId} in [3,5]) And ({Item.Name} like [\"NAVY*\"])"));
         }
 
         [Fact]
