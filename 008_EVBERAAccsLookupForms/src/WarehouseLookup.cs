@@ -36,9 +36,9 @@ namespace EVBERA.Accs.Lookup.Forms
             // rights join and sees every warehouse.
             if (EVBERA.Common.Shared.StringCompare(Shared.CurrentUser.StaffId, "EVBERA") != 0)
             {
-                // Joins the staff rights table on both ComId and ComCode. The CustomFilter sits in
-                // the join condition, so it only picks rights rows for the current staff id.
-                filterBucket.Relations.Add(new EntityRelation(WarehouseFields.ComId, StaffCompanyRightFields.ComId, RelationType.ManyToOne, true, ""), JoinHint.Left);
+                // Inner joins the staff rights table on both ComId and ComCode. The CustomFilter sits in
+                // the join condition, so only warehouses with rights rows for the current staff id stay.
+                filterBucket.Relations.Add(new EntityRelation(WarehouseFields.ComId, StaffCompanyRightFields.ComId, RelationType.ManyToOne, true, ""), JoinHint.Inner);
 
                 IEntityRelation relationship = filterBucket.Relations[1] as IEntityRelation;
                 relationship.AddEntityFieldPair(WarehouseFields.ComCode, StaffCompanyRightFields.ComCode);

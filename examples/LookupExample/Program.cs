@@ -19,8 +19,8 @@ namespace LookupExample
 {
     /// <summary>
     /// Opens the lookup dialog named on the command line and prints the key fields of the rows chosen:
-    ///   LookupExample.exe form [lookup-name] [--keys field,...] [--stock item-code] [--choose row,...|all]
-    /// --choose picks those rows (from 0) and presses OK by itself; --stock gives BrandColorLookup1 a stock's colours.
+    ///   LookupExample.exe form [lookup-name] [--keys field,...] [--stock item-code] [--choose row,...|all|none]
+    /// --choose picks those rows (from 0), or none, and presses OK by itself; --stock gives BrandColorLookup1 a stock's colours.
     /// </summary>
     public static class Program
     {
@@ -29,7 +29,7 @@ namespace LookupExample
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: LookupExample.exe form [lookup-name] [--keys field,...] [--stock item-code] [--choose row,...|all]");
+                Console.Error.WriteLine("usage: LookupExample.exe form [lookup-name] [--keys field,...] [--stock item-code] [--choose row,...|all|none]");
                 return 2;
             }
             bool allowAll = bool.Parse(ConfigurationManager.AppSettings["AllowAccessAllViews"]);
@@ -57,7 +57,7 @@ namespace LookupExample
                 form.Shown += (sender, e) =>
                 {
                     IList<UltraGridRow> rows = form.Controls.OfType<UltraGrid>().First().Rows;
-                    for (int i = 0; i < rows.Count; i++)
+                    for (int i = 0; i < rows.Count && choose != "none"; i++)
                         rows[i].Selected = choose == "all" || choose.Split(',').Contains(i.ToString());
                     ((Button)form.AcceptButton).PerformClick();
                 };

@@ -50,10 +50,15 @@ namespace Infragistics.Win.UltraWinGrid
             get { return _dataSource; }
             set
             {
-                if (_dataSource is DataTable old) old.Columns.CollectionChanged -= OnColumnsChanged;
+                if (_dataSource is DataTable old)
+                {
+                    old.Columns.CollectionChanged -= OnColumnsChanged;
+                    old.DefaultView.ListChanged -= OnRowsChanged;
+                }
                 _dataSource = value;
                 if (value is DataTable table) table.Columns.CollectionChanged += OnColumnsChanged;
                 Bind();
+                if (value is DataTable bound) bound.DefaultView.ListChanged += OnRowsChanged;
                 InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs());
             }
         }
@@ -62,6 +67,12 @@ namespace Infragistics.Win.UltraWinGrid
         private void OnColumnsChanged(object sender, CollectionChangeEventArgs e)
         {
             Bind();
+        }
+
+        /// <summary>Mono's DataGridView selects its current row when the rows change; the grid selects no row by itself.</summary>
+        private void OnRowsChanged(object sender, ListChangedEventArgs e)
+        {
+            _view.ClearSelection();
         }
 
         private void Bind()

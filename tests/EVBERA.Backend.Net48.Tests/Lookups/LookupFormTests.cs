@@ -37,6 +37,7 @@ namespace EVBERA.Backend.Tests.Lookups
 
             Assert.Equal(new[] { "LayoutName=Customer; Function Code=CUSENT", "LayoutName=Stock; Function Code=STKENT; STKQRY" },
                 RunExample("FormLayoutLookup FormLayout --keys \"LayoutName,Function Code\" --choose all"));
+            Assert.Equal(new[] { "nothing chosen" }, RunExample("FormLayoutLookup FormLayout --keys LayoutName --choose none"));
         }
 
         [Fact]
@@ -118,16 +119,16 @@ namespace EVBERA.Backend.Tests.Lookups
         }
 
         [Theory]
-        [InlineData("EVBERA")]
-        [InlineData("amy")]
-        public void WarehouseLookupListsEveryWarehouseWhateverTheStaffRights(string staff)
+        [InlineData("EVBERA", new[] { "WH1", "WH2", "WH3" })]
+        [InlineData("amy", new[] { "WH1" })]
+        public void WarehouseLookupListsTheWarehousesOfTheCompaniesTheStaffHasRightsTo(string staff, string[] warehouses)
         {
             Session(staff);
             Insert("SysDatabase", Row("HK01", "Hong Kong"), Row("SH01", "Shanghai"));
             Insert("Warehouse", Row("HK01", "HK01", "WH1", "Kowloon"), Row("SH01", "SH01", "WH2", "Pudong"), Row("TW01", "TW01", "WH3", "Taipei"));
             Insert("StaffCompanyRight", Row("amy", "HK01", "HK01"));
             using (var lookup = new WarehouseLookup())
-                Assert.Equal(new[] { "WH1", "WH2", "WH3" }, Open(lookup, "Warehouse", "WarehouseCode").OrderBy(w => w));
+                Assert.Equal(warehouses, Open(lookup, "Warehouse", "WarehouseCode").OrderBy(w => w));
         }
     }
 }
