@@ -56,9 +56,13 @@ namespace Infragistics.Win.UltraWinGrid
                     old.DefaultView.ListChanged -= OnRowsChanged;
                 }
                 _dataSource = value;
-                if (value is DataTable table) table.Columns.CollectionChanged += OnColumnsChanged;
                 Bind();
-                if (value is DataTable bound) bound.DefaultView.ListChanged += OnRowsChanged;
+                if (value is DataTable table)
+                {
+                    table.Columns.CollectionChanged += OnColumnsChanged;
+                    // Added after Bind, so that it runs after the DataGridView's own handler.
+                    table.DefaultView.ListChanged += OnRowsChanged;
+                }
                 InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs());
             }
         }
