@@ -9,11 +9,13 @@ namespace EVBERA.Common
 	public static class Singleton<T> where T : class
 	{
 		private static T instance = null;
+		private static readonly object instanceLock = new object();
 
 		public static T Instance
 		{
 			get
 			{
+				lock( instanceLock )
 				if( instance == null )
 				{
 					// Calls T's parameterless constructor, even a non-public one. Without one,

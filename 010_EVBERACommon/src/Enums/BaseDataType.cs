@@ -195,7 +195,7 @@ namespace EVBERA.Common.Enums
         [TraditionalText("衫型")]
         PolosType = 25,		//衫型
 	
-        [StringValue("P")]
+        [StringValue("Q")]
         [GroupID("1")]
         [SimplifiedText("领型")]
         [DisplayText("Neck Type")]

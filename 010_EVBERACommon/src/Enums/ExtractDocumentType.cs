@@ -34,8 +34,8 @@ namespace EVBERA.Common.Enums
 		/// </summary>
 		[StringValue("RS")]//persent_list
 		[DisplayText("By Shop Sales")]
-		[TraditionalText("卖一補一")]
-		[SimplifiedText("賣一補一")]
+		[TraditionalText("賣一補一")]
+		[SimplifiedText("卖一补一")]
 		ContinualSupply=4,
 
         /// <summary>
@@ -44,18 +44,18 @@ namespace EVBERA.Common.Enums
         /// </summary>
         [StringValue("DBS")]//表名DistributionByShop_Dtl
         [DisplayText("By Shop")]
-        [TraditionalText("以店铺配货")]
-        [SimplifiedText("以店鋪配貨")]
+        [TraditionalText("以店鋪配貨")]
+        [SimplifiedText("以店铺配货")]
         DistributionByShop = 5,
 
         /// <summary>
         /// Stored code "DBSN"; the trailing comment names Shop_Need_Time as its table. Explicit
         /// values run 0, 1, 3, 4, 5, 6, and no member here has the value 2.
         /// </summary>
-        [SimplifiedText("店鋪補貨")]
+        [SimplifiedText("店铺补货")]
         [StringValue("DBSN")]//表名 Shop_Need_Time
         [DisplayText("By Shop Request")]
-        [TraditionalText("店铺补货")]
+        [TraditionalText("店鋪補貨")]
         DistributionByShopNeed = 6,
 
 	}

@@ -10,14 +10,14 @@ namespace EVBERA.Common.Enums
 		/// <summary>
 		/// 字符串型
 		/// </summary>
-		[DisplayText("Numeric")]
+		[DisplayText("string")]
 		[StringValue("0")]
 		String=0,
 		/// <summary>
-		/// 字符串
+		/// 数值型
 		/// </summary>
 		[StringValue("1")]
-		[DisplayText("string")]
+		[DisplayText("Numeric")]
 		Numeric=1,
 		/// <summary>
 		/// 日期型（但是值为yyyymmdd或者yyyymmddhhnnss两种）

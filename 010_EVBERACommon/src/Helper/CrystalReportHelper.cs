@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Reflection;
@@ -536,7 +537,7 @@ namespace EVBERA.Common.Helper
                     filter.Append("({");
                     filter.Append(fieldName);
                     filter.Append("} = ");
-                    filter.Append(valueFrom);
+                    filter.Append(FormatFormulaNumber(valueFrom));
                     filter.Append(")");
                 }
                 else
@@ -544,9 +545,9 @@ namespace EVBERA.Common.Helper
                     filter.Append("({");
                     filter.Append(fieldName);
                     filter.Append("} in ");
-                    filter.Append(valueFrom);
+                    filter.Append(FormatFormulaNumber(valueFrom));
                     filter.Append(" to ");
-                    filter.Append(valueTo);
+                    filter.Append(FormatFormulaNumber(valueTo));
                     filter.Append(")");
                 }
             }
@@ -555,7 +556,7 @@ namespace EVBERA.Common.Helper
                 filter.Append("({");
                 filter.Append(fieldName);
                 filter.Append("} >= ");
-                filter.Append(valueFrom);
+                filter.Append(FormatFormulaNumber(valueFrom));
                 filter.Append(")");
             }
             else if (!string.IsNullOrEmpty(valueTo))
@@ -563,7 +564,7 @@ namespace EVBERA.Common.Helper
                 filter.Append("({");
                 filter.Append(fieldName);
                 filter.Append("} <= ");
-                filter.Append(valueTo);
+                filter.Append(FormatFormulaNumber(valueTo));
                 filter.Append(")");
             }
 
@@ -594,7 +595,7 @@ namespace EVBERA.Common.Helper
                 if (string.IsNullOrEmpty(value)) continue;
 
                 if (filterValues.Length > 0) filterValues.Append(",");
-                filterValues.Append(value.Trim());
+                filterValues.Append(FormatFormulaNumber(value.Trim()));
             }
 
             if (filterValues.Length > 0)
@@ -772,7 +773,8 @@ namespace EVBERA.Common.Helper
 
             if (filter.Length > 0)
             {
-                if (condition == ReportFieldSelectionCondition.OutRange)
+                if (condition == ReportFieldSelectionCondition.OutRange ||
+                    condition == ReportFieldSelectionCondition.NotEqual)
                 {
                     filter.Insert(0, "Not ");
                 }
@@ -1124,14 +1126,15 @@ namespace EVBERA.Common.Helper
                 if (likeMatches.Count > 0)
                 {
                     StringBuilder changed = new StringBuilder(lastFormula);
+                    int shift = 0;
                     foreach (Match match in likeMatches)
                     {
                         if (match.Groups.Count == 3)
                         {
-                            changed.Replace("%", "[%]", match.Groups[2].Index, match.Groups[2].Length);
-                            changed.Replace("_", "[_]", match.Groups[2].Index, match.Groups[2].Length);
-                            changed.Replace('*', '%', match.Groups[2].Index, match.Groups[2].Length + 2);
-                            changed.Replace('?', '_', match.Groups[2].Index, match.Groups[2].Length + 2);
+                            string value = match.Groups[2].Value.Replace("%", "[%]").Replace("_", "[_]").Replace('*', '%').Replace('?', '_');
+                            changed.Remove(match.Groups[2].Index + shift, match.Groups[2].Length);
+                            changed.Insert(match.Groups[2].Index + shift, value);
+                            shift += value.Length - match.Groups[2].Length;
                         }
                     }
                     lastFormula = changed.ToString();
@@ -1148,6 +1151,11 @@ namespace EVBERA.Common.Helper
         private static string EscapeFormulaString(string value)
         {
             return value.Replace("\"", "\"\"");
+        }
+
+        private static string FormatFormulaNumber(string value)
+        {
+            return decimal.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
         }
 
         private static string ConvertFormulaStringLiterals(string formula)

@@ -46,7 +46,7 @@ namespace EVBERA.Common.Helper
             BinaryFormatter m_serializer = new BinaryFormatter();
             MemoryStream memStream = new MemoryStream();
             m_serializer.Serialize(memStream, aodata);
-            return memStream.GetBuffer();
+            return memStream.ToArray();
         }
 
         public static Object Deserialize(byte[] abdata)

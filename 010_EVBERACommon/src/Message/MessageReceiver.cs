@@ -19,9 +19,10 @@ namespace EVBERA.Common.Message
 
         public object ReceiveMessage(MessageBase message)
         {
-            if (MessageReceived != null)
+            EventHandler handler = MessageReceived;
+            if (handler != null)
             {
-                MessageReceived(message, new EventArgs());
+                handler(message, new EventArgs());
             }
 
             return null;

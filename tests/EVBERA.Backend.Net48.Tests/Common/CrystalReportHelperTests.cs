@@ -37,12 +37,15 @@ namespace EVBERA.Backend.Tests.Common
             CrystalReportHelper.ProcessNumericSelectionFormula(ref formula, C.Include, "Sales.Line", new[] { "1", " 2" });
             CrystalReportHelper.ProcessNumericSelectionFormula(ref formula, C.InRange, "Sales.Day", new DateTime(1900, 1, 11), null);
             Assert.Equal("({Sales.Qty} in 1 to 5) And ({Sales.Line} in [1,2]) And ({Sales.Day} >= 10)", formula.ToString());
+            Assert.Throws<FormatException>(() => CrystalReportHelper.ProcessNumericSelectionFormula(ref formula, C.Equal, "Sales.Qty", "ten", "ten"));
+            Assert.Throws<FormatException>(() => CrystalReportHelper.ProcessNumericSelectionFormula(ref formula, C.Include, "Sales.Line", new[] { "1", "two" }));
 
             formula = new StringBuilder();
             CrystalReportHelper.ProcessDateSelectionFormula(ref formula, C.InRange, "Sales.Date", "2024-01-02", "2024-03-04");
             CrystalReportHelper.ProcessDateSelectionFormula(ref formula, C.OutRange, "Sales.Due", new DateTime(2024, 5, 6), new DateTime(2024, 5, 6));
             CrystalReportHelper.ProcessDateSelectionFormula(ref formula, C.Include, "Sales.Paid", new[] { "2024-07-08", "not a date" });
-            Assert.Equal("({Sales.Date} in Date(2024,1,2) to Date(2024,3,4)) And Not ({Sales.Due} = Date(2024,5,6)) And ({Sales.Paid} in [Date(2024,7,8)])", formula.ToString());
+            CrystalReportHelper.ProcessDateSelectionFormula(ref formula, C.NotEqual, "Sales.Void", new DateTime(2024, 9, 10), new DateTime(2024, 9, 10));
+            Assert.Equal("({Sales.Date} in Date(2024,1,2) to Date(2024,3,4)) And Not ({Sales.Due} = Date(2024,5,6)) And ({Sales.Paid} in [Date(2024,7,8)]) And Not ({Sales.Void} = Date(2024,9,10))", formula.ToString());
         }
 
         [Fact]

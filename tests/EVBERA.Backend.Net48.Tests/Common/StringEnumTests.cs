@@ -20,6 +20,8 @@ namespace EVBERA.Backend.Tests.Common
             Assert.Equal("CompanyParameters", StringEnum.GetSimplifiedText(CacheType.CompanyParameters));
             Assert.Equal("Company", StringEnum.GetGroupIdValue(CacheType.Company));
             Assert.Equal("Close Period", StringEnum<AccountType>.GetDisplayText(AccountType.ClosePeriod));
+            Assert.Equal("string", StringEnum.GetDisplayText(FieldDataType.String));
+            Assert.Equal("Numeric", StringEnum.GetDisplayText(FieldDataType.Numeric));
         }
 
         [Fact]
@@ -29,6 +31,8 @@ namespace EVBERA.Backend.Tests.Common
             Assert.Null(StringEnum.Parse(typeof(ExtractDocumentType), "disp"));
             Assert.Equal(ExtractDocumentType.DistributionPlan, StringEnum.Parse(typeof(ExtractDocumentType), "disp", true));
             Assert.Equal(ExtractDocumentType.DistributionByShopNeed, StringEnum<ExtractDocumentType>.Parse("DBSN"));
+            Assert.Equal(BaseDataType.PolosType, StringEnum<BaseDataType>.Parse("P"));
+            Assert.Equal(BaseDataType.NeckType, StringEnum<BaseDataType>.Parse("Q"));
             Assert.True(StringEnum<AccountType>.IsStringDefined("3"));
             Assert.False(StringEnum.IsStringDefined(typeof(AccountType), "9"));
             Assert.True(StringEnum.Compare(" 1 ", AccountType.BillingSingle));
